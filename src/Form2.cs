@@ -1,0 +1,233 @@
+using System;
+using System.IO.Ports;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace Project2
+{
+	public partial class Form2
+	{
+		private string POrta;
+
+		private string returnstr;
+
+		private SerialPort ComPort;
+
+		private string datoINarrivo;
+
+		public Form2()
+		{
+			base.Load += Form2_Load;
+			base.Resize += Form2_Resize;
+			InitializeComponent();
+		}
+
+		private void TextBox1_TextChanged(object sender, EventArgs e)
+		{
+		}
+
+		private void Form2_Load(object sender, EventArgs e)
+		{
+			Show();
+			Web1.Navigate("https://www.vendor-site.example/riq-nerd.html");
+			Controllaporta();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
+		private void Controllaporta()
+		{
+			int num;
+			string text;
+			int num3;
+			double num4;
+			string text2;
+			int num5;
+			long num6;
+			DateTime now = DateTime.Now;
+			num6 = 0L;
+			num4 = 0.0;
+			num5 = 0;
+			text2 = "";
+			POrta = Label1.Text;
+			if (SerialPort1.IsOpen)
+			{
+				Interaction.MsgBox("Porta già in uso.", MsgBoxStyle.OkOnly);
+				return;
+			}
+			SerialPort1.PortName = POrta;
+			SerialPort1.BaudRate = 115200;
+			SerialPort1.ReadTimeout = 20000;
+			SerialPort1.Open();
+			try
+			{
+				TextBox1.Text = "connessione alla porta :" + Label1.Text + " in corso ...\r\n";
+				string str;
+				while (true)
+				{
+					// Keeps the window painting and responsive between blocking reads.
+					Application.DoEvents();
+					str = SerialPort1.ReadLine();
+					if (str == null)
+					{
+						break;
+					}
+					text = str;
+					// The model is detected only once per session. If several names match one
+					// line, the last check wins.
+					if (Operators.CompareString(text2, "", false) == 0)
+					{
+						if (Strings.InStr(text, "ATROPO", CompareMethod.Binary) > 0)
+						{
+							text2 = "ATROPO";
+						}
+						if (Strings.InStr(text, "CLOTO", CompareMethod.Binary) > 0)
+						{
+							text2 = "CLOTO";
+						}
+						if (Strings.InStr(text, "LAKESI", CompareMethod.Binary) > 0)
+						{
+							text2 = "LAKESI";
+						}
+						if (Strings.InStr(text, "Nerd-1", CompareMethod.Binary) > 0)
+						{
+							text2 = "Nerd-1";
+						}
+						if (Strings.InStr(text, "Nerd-2", CompareMethod.Binary) > 0)
+						{
+							text2 = "Nerd-2";
+						}
+						if (Strings.InStr(text, "Nerd-3", CompareMethod.Binary) > 0)
+						{
+							text2 = "Nerd-3";
+						}
+						if (Operators.CompareString(text2, "", false) != 0)
+						{
+							// The model name is appended to Label1 after the port name has already
+							// been read, and it becomes part of the log file name.
+							Label1.Text = Label1.Text + " " + text2;
+							// The date comes from the start of the session, so every write in one
+							// session goes to the same file even after midnight. For example:
+							// "2024-05-07 24-COM3 Nerd-1.txt".
+							FileSystem.FileOpen(
+								10, 
+								now.ToString("yyyy-MM-dd yy") + "-" + Label1.Text + ".txt", 
+								OpenMode.Append
+							);
+							FileSystem.PrintLine(10, new object[6] { "TIME", "BEST DIFF", "TOTAL MHASRATE", "BLOCK TEMPLATE", "32bit SHARE", "FROM POOL" });
+							FileSystem.FileClose(10);
+						}
+					}
+					num = 0;
+					num = Strings.InStr(text, "avg. hashrate", CompareMethod.Binary);
+					if (num > 0)
+					{
+						// InStr is 1-based, so num + 13 is the first character after the
+						// 13-character key. Here num + 14 skips one more character.
+						Label8.Text = Strings.Mid(text, num + 14, 10);
+					}
+					num = Strings.InStr(text, "32Bit shares:", CompareMethod.Binary);
+					if (num > 0)
+					{
+						TextBox8.Text = Strings.Mid(text, num + 13, 2);
+					}
+					num = Strings.InStr(text, "TX SHARE:", CompareMethod.Binary);
+					if (num > 0)
+					{
+						TextBox9.Text = Strings.Mid(text, num + 10, 64);
+						// Counts TX lines seen since the port was opened, not a total reported by
+						// the device.
+						num6++;
+						TextBox2.Text = Conversions.ToString(num6);
+					}
+					num = Strings.InStr(text, "Block templates:", CompareMethod.Binary);
+					if (num > 0)
+					{
+						TextBox3.Text = Strings.Mid(text, num + 16, 6);
+					}
+					num = Strings.InStr(text, "Time mining:", CompareMethod.Binary);
+					if (num > 0)
+					{
+						TextBox5.Text = Strings.Mid(text, num + 13, 20);
+					}
+					num = Strings.InStr(text, "Best difficulty:", CompareMethod.Binary);
+					if (num > 0)
+					{
+						TextBox6.Text = Strings.Mid(text, num + 16, 6);
+					}
+					num = Strings.InStr(text, "pool diff :", CompareMethod.Binary);
+					if (num > 0)
+					{
+						TextBox10.Text = Strings.Mid(text, num + 11, 20);
+					}
+					num = Strings.InStr(text, "diff share:", CompareMethod.Binary);
+					if (num > 0)
+					{
+						TextBox11.Text = Strings.Mid(text, num + 12, 20);
+					}
+					num = Strings.InStr(text, "Temperature:", CompareMethod.Binary);
+					if (num > 0)
+					{
+						// Val reads only the leading number, so "45.7C" gives 46 after rounding.
+						num3 = checked((int)Math.Round(Conversion.Val(Strings.Mid(text, num + 12, 3))));
+						Label10.Text = Conversions.ToString(num3);
+					}
+					num = Strings.InStr(text, "Total MHashes:", CompareMethod.Binary);
+					if (num > 0)
+					{
+						// Only TimeoutException is caught, so a non-numeric field here ends the
+						// loop with an exception.
+						num3 = Conversions.ToInteger(Strings.Mid(text, num + 14, 6));
+						TextBox7.Text = Conversions.ToString(num3);
+					}
+					TextBox1.Text = str;
+					// A log row is written only when the shares or the best difficulty rise. Both
+					// start at zero, so the first nonzero reading is always logged.
+					if (Conversion.Val(TextBox8.Text) > num5 || Conversion.Val(TextBox6.Text) > num4)
+					{
+						num5 = checked((int)Math.Round(Conversion.Val(TextBox8.Text)));
+						num4 = Conversion.Val(TextBox6.Text);
+						FileSystem.FileOpen(
+							10, 
+							now.ToString("yyyy-MM-dd yy") + "-" + Label1.Text + ".txt", 
+							OpenMode.Append
+						);
+						FileSystem.PrintLine(10, TextBox5.Text, TextBox6.Text, " ", TextBox7.Text, " ", TextBox3.Text, TextBox8.Text, str);
+						FileSystem.FileClose();
+					}
+					str = null;
+				}
+			}
+			catch (TimeoutException)
+			{
+				TextBox1.Text += "Error: Serial Port read timed out.\r\n";
+			}
+			finally
+			{
+				// Closes the port on any exit, so the next call can open it again.
+				SerialPort1.Close();
+			}
+		}
+
+		private void Form2_Resize(object sender, EventArgs e)
+		{
+		}
+
+		private void TextBox3_TextChanged(object sender, EventArgs e)
+		{
+		}
+
+		private void Label11_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void TextBox5_TextChanged(object sender, EventArgs e)
+		{
+		}
+
+		private void Label12_Click(object sender, EventArgs e)
+		{
+		}
+	}
+}
