@@ -159,18 +159,18 @@ namespace Project2
 					num = Strings.InStr(text, "pool diff :", CompareMethod.Binary);
 					if (num > 0)
 					{
-						TextBox10.Text = Strings.Mid(text, num + 11, 20);
+						TextBox11.Text = Strings.Mid(text, num + 11, 20);
 					}
 					num = Strings.InStr(text, "diff share:", CompareMethod.Binary);
 					if (num > 0)
 					{
-						TextBox11.Text = Strings.Mid(text, num + 12, 20);
+						TextBox10.Text = Strings.Mid(text, num + 12, 20);
 					}
 					num = Strings.InStr(text, "Temperature:", CompareMethod.Binary);
 					if (num > 0)
 					{
 						// Val reads only the leading number, so "45.7C" gives 46 after rounding.
-						num3 = checked((int)Math.Round(Conversion.Val(Strings.Mid(text, num + 12, 3))));
+						num3 = checked((int)Math.Round(Conversion.Val(Strings.Mid(text, num + 12, 8))));
 						Label10.Text = Conversions.ToString(num3);
 					}
 					num = Strings.InStr(text, "Total MHashes:", CompareMethod.Binary);
