@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.IO.Ports;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
@@ -59,9 +60,9 @@ namespace Project2
 			SerialPort1.PortName = POrta;
 			SerialPort1.BaudRate = 115200;
 			SerialPort1.ReadTimeout = 20000;
-			SerialPort1.Open();
 			try
 			{
+				SerialPort1.Open();
 				TextBox1.Text = "connessione alla porta :" + Label1.Text + " in corso ...\r\n";
 				string str;
 				while (true)
@@ -176,9 +177,8 @@ namespace Project2
 					num = Strings.InStr(text, "Total MHashes:", CompareMethod.Binary);
 					if (num > 0)
 					{
-						// Only TimeoutException is caught, so a non-numeric field here ends the
-						// loop with an exception.
-						num3 = Conversions.ToInteger(Strings.Mid(text, num + 14, 6));
+						// Val reads only the leading number, so a non-numeric field gives 0.
+						num3 = checked((int)Math.Round(Conversion.Val(Strings.Mid(text, num + 14, 6))));
 						TextBox7.Text = Conversions.ToString(num3);
 					}
 					TextBox1.Text = str;
@@ -202,6 +202,11 @@ namespace Project2
 			catch (TimeoutException)
 			{
 				TextBox1.Text += "Error: Serial Port read timed out.\r\n";
+			}
+			catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+			{
+				// The port is absent, held by another program or lost while reading.
+				TextBox1.Text += "Error: Serial Port " + POrta + ": " + ex.Message + "\r\n";
 			}
 			finally
 			{

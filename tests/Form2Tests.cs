@@ -101,5 +101,16 @@ namespace Project2.Tests
 		{
 			Assert.EndsWith("Error: Serial Port read timed out.", run.Boxes["TextBox1"].TrimEnd());
 		}
+
+		[Fact]
+		public void AnAbsentPortIsReportedInTheLastLineBox()
+		{
+			using (Form2 form = new Form2())
+			{
+				form.Controls["Label1"].Text = "COM8";
+				form.Show();
+				Assert.StartsWith("Error: Serial Port COM8: ", form.Controls["TextBox1"].Text);
+			}
+		}
 	}
 }
