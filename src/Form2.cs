@@ -39,18 +39,17 @@ namespace Project2
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		private void Controllaporta()
 		{
-			int num;
-			string text;
-			int num3;
-			double num4;
-			string text2;
-			int num5;
-			long num6;
+			int pos;
+			int reading;
+			double loggedBestDifficulty;
+			string model;
+			int loggedShares;
+			long txCount;
 			DateTime now = DateTime.Now;
-			num6 = 0L;
-			num4 = 0.0;
-			num5 = 0;
-			text2 = "";
+			txCount = 0L;
+			loggedBestDifficulty = 0.0;
+			loggedShares = 0;
+			model = "";
 			POrta = Label1.Text;
 			if (SerialPort1.IsOpen)
 			{
@@ -64,50 +63,49 @@ namespace Project2
 			{
 				SerialPort1.Open();
 				TextBox1.Text = "connessione alla porta :" + Label1.Text + " in corso ...\r\n";
-				string str;
+				string line;
 				while (true)
 				{
 					// Keeps the window painting and responsive between blocking reads.
 					Application.DoEvents();
-					str = SerialPort1.ReadLine();
-					if (str == null)
+					line = SerialPort1.ReadLine();
+					if (line == null)
 					{
 						break;
 					}
-					text = str;
 					// The model is detected only once per session. If several names match one
 					// line, the last check wins.
-					if (Operators.CompareString(text2, "", false) == 0)
+					if (Operators.CompareString(model, "", false) == 0)
 					{
-						if (Strings.InStr(text, "ATROPO", CompareMethod.Binary) > 0)
+						if (Strings.InStr(line, "ATROPO", CompareMethod.Binary) > 0)
 						{
-							text2 = "ATROPO";
+							model = "ATROPO";
 						}
-						if (Strings.InStr(text, "CLOTO", CompareMethod.Binary) > 0)
+						if (Strings.InStr(line, "CLOTO", CompareMethod.Binary) > 0)
 						{
-							text2 = "CLOTO";
+							model = "CLOTO";
 						}
-						if (Strings.InStr(text, "LAKESI", CompareMethod.Binary) > 0)
+						if (Strings.InStr(line, "LAKESI", CompareMethod.Binary) > 0)
 						{
-							text2 = "LAKESI";
+							model = "LAKESI";
 						}
-						if (Strings.InStr(text, "Nerd-1", CompareMethod.Binary) > 0)
+						if (Strings.InStr(line, "Nerd-1", CompareMethod.Binary) > 0)
 						{
-							text2 = "Nerd-1";
+							model = "Nerd-1";
 						}
-						if (Strings.InStr(text, "Nerd-2", CompareMethod.Binary) > 0)
+						if (Strings.InStr(line, "Nerd-2", CompareMethod.Binary) > 0)
 						{
-							text2 = "Nerd-2";
+							model = "Nerd-2";
 						}
-						if (Strings.InStr(text, "Nerd-3", CompareMethod.Binary) > 0)
+						if (Strings.InStr(line, "Nerd-3", CompareMethod.Binary) > 0)
 						{
-							text2 = "Nerd-3";
+							model = "Nerd-3";
 						}
-						if (Operators.CompareString(text2, "", false) != 0)
+						if (Operators.CompareString(model, "", false) != 0)
 						{
 							// The model name is appended to Label1 after the port name has already
 							// been read, and it becomes part of the log file name.
-							Label1.Text = Label1.Text + " " + text2;
+							Label1.Text = Label1.Text + " " + model;
 							// The date comes from the start of the session, so every write in one
 							// session goes to the same file even after midnight. For example:
 							// "2024-05-07 24-COM3 Nerd-1.txt".
@@ -120,83 +118,83 @@ namespace Project2
 							FileSystem.FileClose(10);
 						}
 					}
-					num = 0;
-					num = Strings.InStr(text, "avg. hashrate", CompareMethod.Binary);
-					if (num > 0)
+					pos = 0;
+					pos = Strings.InStr(line, "avg. hashrate", CompareMethod.Binary);
+					if (pos > 0)
 					{
-						// InStr is 1-based, so num + 13 is the first character after the
-						// 13-character key. Here num + 14 skips one more character.
-						Label8.Text = Strings.Mid(text, num + 14, 10);
+						// InStr is 1-based, so pos + 13 is the first character after the
+						// 13-character key. Here pos + 14 skips one more character.
+						Label8.Text = Strings.Mid(line, pos + 14, 10);
 					}
-					num = Strings.InStr(text, "32Bit shares:", CompareMethod.Binary);
-					if (num > 0)
+					pos = Strings.InStr(line, "32Bit shares:", CompareMethod.Binary);
+					if (pos > 0)
 					{
-						TextBox8.Text = Strings.Mid(text, num + 13, 2);
+						TextBox8.Text = Strings.Mid(line, pos + 13, 2);
 					}
-					num = Strings.InStr(text, "TX SHARE:", CompareMethod.Binary);
-					if (num > 0)
+					pos = Strings.InStr(line, "TX SHARE:", CompareMethod.Binary);
+					if (pos > 0)
 					{
-						TextBox9.Text = Strings.Mid(text, num + 10, 64);
+						TextBox9.Text = Strings.Mid(line, pos + 10, 64);
 						// Counts TX lines seen since the port was opened, not a total reported by
 						// the device.
-						num6++;
-						TextBox2.Text = Conversions.ToString(num6);
+						txCount++;
+						TextBox2.Text = Conversions.ToString(txCount);
 					}
-					num = Strings.InStr(text, "Block templates:", CompareMethod.Binary);
-					if (num > 0)
+					pos = Strings.InStr(line, "Block templates:", CompareMethod.Binary);
+					if (pos > 0)
 					{
-						TextBox3.Text = Strings.Mid(text, num + 16, 6);
+						TextBox3.Text = Strings.Mid(line, pos + 16, 6);
 					}
-					num = Strings.InStr(text, "Time mining:", CompareMethod.Binary);
-					if (num > 0)
+					pos = Strings.InStr(line, "Time mining:", CompareMethod.Binary);
+					if (pos > 0)
 					{
-						TextBox5.Text = Strings.Mid(text, num + 13, 20);
+						TextBox5.Text = Strings.Mid(line, pos + 13, 20);
 					}
-					num = Strings.InStr(text, "Best difficulty:", CompareMethod.Binary);
-					if (num > 0)
+					pos = Strings.InStr(line, "Best difficulty:", CompareMethod.Binary);
+					if (pos > 0)
 					{
-						TextBox6.Text = Strings.Mid(text, num + 16, 6);
+						TextBox6.Text = Strings.Mid(line, pos + 16, 6);
 					}
-					num = Strings.InStr(text, "pool diff :", CompareMethod.Binary);
-					if (num > 0)
+					pos = Strings.InStr(line, "pool diff :", CompareMethod.Binary);
+					if (pos > 0)
 					{
-						TextBox11.Text = Strings.Mid(text, num + 11, 20);
+						TextBox11.Text = Strings.Mid(line, pos + 11, 20);
 					}
-					num = Strings.InStr(text, "diff share:", CompareMethod.Binary);
-					if (num > 0)
+					pos = Strings.InStr(line, "diff share:", CompareMethod.Binary);
+					if (pos > 0)
 					{
-						TextBox10.Text = Strings.Mid(text, num + 12, 20);
+						TextBox10.Text = Strings.Mid(line, pos + 12, 20);
 					}
-					num = Strings.InStr(text, "Temperature:", CompareMethod.Binary);
-					if (num > 0)
+					pos = Strings.InStr(line, "Temperature:", CompareMethod.Binary);
+					if (pos > 0)
 					{
 						// Val reads only the leading number, so "45.7C" gives 46 after rounding.
-						num3 = checked((int)Math.Round(Conversion.Val(Strings.Mid(text, num + 12, 8))));
-						Label10.Text = Conversions.ToString(num3);
+						reading = checked((int)Math.Round(Conversion.Val(Strings.Mid(line, pos + 12, 8))));
+						Label10.Text = Conversions.ToString(reading);
 					}
-					num = Strings.InStr(text, "Total MHashes:", CompareMethod.Binary);
-					if (num > 0)
+					pos = Strings.InStr(line, "Total MHashes:", CompareMethod.Binary);
+					if (pos > 0)
 					{
 						// Val reads only the leading number, so a non-numeric field gives 0.
-						num3 = checked((int)Math.Round(Conversion.Val(Strings.Mid(text, num + 14, 6))));
-						TextBox7.Text = Conversions.ToString(num3);
+						reading = checked((int)Math.Round(Conversion.Val(Strings.Mid(line, pos + 14, 6))));
+						TextBox7.Text = Conversions.ToString(reading);
 					}
-					TextBox1.Text = str;
+					TextBox1.Text = line;
 					// A log row is written only when the shares or the best difficulty rise. Both
 					// start at zero, so the first nonzero reading is always logged.
-					if (Conversion.Val(TextBox8.Text) > num5 || Conversion.Val(TextBox6.Text) > num4)
+					if (Conversion.Val(TextBox8.Text) > loggedShares || Conversion.Val(TextBox6.Text) > loggedBestDifficulty)
 					{
-						num5 = checked((int)Math.Round(Conversion.Val(TextBox8.Text)));
-						num4 = Conversion.Val(TextBox6.Text);
+						loggedShares = checked((int)Math.Round(Conversion.Val(TextBox8.Text)));
+						loggedBestDifficulty = Conversion.Val(TextBox6.Text);
 						FileSystem.FileOpen(
 							10, 
 							now.ToString("yyyy-MM-dd yy") + "-" + Label1.Text + ".txt", 
 							OpenMode.Append
 						);
-						FileSystem.PrintLine(10, TextBox5.Text, TextBox6.Text, " ", TextBox7.Text, " ", TextBox3.Text, TextBox8.Text, str);
+						FileSystem.PrintLine(10, TextBox5.Text, TextBox6.Text, " ", TextBox7.Text, " ", TextBox3.Text, TextBox8.Text, line);
 						FileSystem.FileClose();
 					}
-					str = null;
+					line = null;
 				}
 			}
 			catch (TimeoutException)
