@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.IO.Ports;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -36,7 +35,6 @@ namespace Project2
 			Controllaporta();
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		private void Controllaporta()
 		{
 			int pos;
@@ -75,33 +73,33 @@ namespace Project2
 					}
 					// The model is detected only once per session. If several names match one
 					// line, the last check wins.
-					if (Operators.CompareString(model, "", false) == 0)
+					if (model == "")
 					{
-						if (Strings.InStr(line, "ATROPO", CompareMethod.Binary) > 0)
+						if (Strings.InStr(line, "ATROPO") > 0)
 						{
 							model = "ATROPO";
 						}
-						if (Strings.InStr(line, "CLOTO", CompareMethod.Binary) > 0)
+						if (Strings.InStr(line, "CLOTO") > 0)
 						{
 							model = "CLOTO";
 						}
-						if (Strings.InStr(line, "LAKESI", CompareMethod.Binary) > 0)
+						if (Strings.InStr(line, "LAKESI") > 0)
 						{
 							model = "LAKESI";
 						}
-						if (Strings.InStr(line, "Nerd-1", CompareMethod.Binary) > 0)
+						if (Strings.InStr(line, "Nerd-1") > 0)
 						{
 							model = "Nerd-1";
 						}
-						if (Strings.InStr(line, "Nerd-2", CompareMethod.Binary) > 0)
+						if (Strings.InStr(line, "Nerd-2") > 0)
 						{
 							model = "Nerd-2";
 						}
-						if (Strings.InStr(line, "Nerd-3", CompareMethod.Binary) > 0)
+						if (Strings.InStr(line, "Nerd-3") > 0)
 						{
 							model = "Nerd-3";
 						}
-						if (Operators.CompareString(model, "", false) != 0)
+						if (model != "")
 						{
 							// The model name is appended to Label1 after the port name has already
 							// been read, and it becomes part of the log file name.
@@ -114,24 +112,23 @@ namespace Project2
 								now.ToString("yyyy-MM-dd yy") + "-" + Label1.Text + ".txt", 
 								OpenMode.Append
 							);
-							FileSystem.PrintLine(10, new object[6] { "TIME", "BEST DIFF", "TOTAL MHASRATE", "BLOCK TEMPLATE", "32bit SHARE", "FROM POOL" });
+							FileSystem.PrintLine(10, "TIME", "BEST DIFF", "TOTAL MHASRATE", "BLOCK TEMPLATE", "32bit SHARE", "FROM POOL");
 							FileSystem.FileClose(10);
 						}
 					}
-					pos = 0;
-					pos = Strings.InStr(line, "avg. hashrate", CompareMethod.Binary);
+					pos = Strings.InStr(line, "avg. hashrate");
 					if (pos > 0)
 					{
 						// InStr is 1-based, so pos + 13 is the first character after the
 						// 13-character key. Here pos + 14 skips one more character.
 						Label8.Text = Strings.Mid(line, pos + 14, 10);
 					}
-					pos = Strings.InStr(line, "32Bit shares:", CompareMethod.Binary);
+					pos = Strings.InStr(line, "32Bit shares:");
 					if (pos > 0)
 					{
 						TextBox8.Text = Strings.Mid(line, pos + 13, 2);
 					}
-					pos = Strings.InStr(line, "TX SHARE:", CompareMethod.Binary);
+					pos = Strings.InStr(line, "TX SHARE:");
 					if (pos > 0)
 					{
 						TextBox9.Text = Strings.Mid(line, pos + 10, 64);
@@ -140,39 +137,39 @@ namespace Project2
 						txCount++;
 						TextBox2.Text = Conversions.ToString(txCount);
 					}
-					pos = Strings.InStr(line, "Block templates:", CompareMethod.Binary);
+					pos = Strings.InStr(line, "Block templates:");
 					if (pos > 0)
 					{
 						TextBox3.Text = Strings.Mid(line, pos + 16, 6);
 					}
-					pos = Strings.InStr(line, "Time mining:", CompareMethod.Binary);
+					pos = Strings.InStr(line, "Time mining:");
 					if (pos > 0)
 					{
 						TextBox5.Text = Strings.Mid(line, pos + 13, 20);
 					}
-					pos = Strings.InStr(line, "Best difficulty:", CompareMethod.Binary);
+					pos = Strings.InStr(line, "Best difficulty:");
 					if (pos > 0)
 					{
 						TextBox6.Text = Strings.Mid(line, pos + 16, 6);
 					}
-					pos = Strings.InStr(line, "pool diff :", CompareMethod.Binary);
+					pos = Strings.InStr(line, "pool diff :");
 					if (pos > 0)
 					{
 						TextBox11.Text = Strings.Mid(line, pos + 11, 20);
 					}
-					pos = Strings.InStr(line, "diff share:", CompareMethod.Binary);
+					pos = Strings.InStr(line, "diff share:");
 					if (pos > 0)
 					{
 						TextBox10.Text = Strings.Mid(line, pos + 12, 20);
 					}
-					pos = Strings.InStr(line, "Temperature:", CompareMethod.Binary);
+					pos = Strings.InStr(line, "Temperature:");
 					if (pos > 0)
 					{
 						// Val reads only the leading number, so "45.7C" gives 46 after rounding.
 						reading = checked((int)Math.Round(Conversion.Val(Strings.Mid(line, pos + 12, 8))));
 						Label10.Text = Conversions.ToString(reading);
 					}
-					pos = Strings.InStr(line, "Total MHashes:", CompareMethod.Binary);
+					pos = Strings.InStr(line, "Total MHashes:");
 					if (pos > 0)
 					{
 						// Val reads only the leading number, so a non-numeric field gives 0.
